@@ -1,0 +1,24 @@
+using UnityEngine;
+
+public class LightsBool : MonoBehaviour {
+    /// <summary>
+    /// Task 6 flag. A door script resets it to false once it has been counted.
+    /// </summary>
+    public static bool lightsBool1;
+
+	void OnTriggerEnter () {
+        if (lightsBool1 == false)
+        {
+            if (level2door.currentTask == 6 || level4door.currentTask == 6 || level6door.currentTask == 6 || level8door.currentTask == 6)
+            {
+                // The press must happen in the frame the trigger is entered.
+                if (Input.GetKeyDown("Space"))
+                    {
+                        lightsBool1 = true;
+                    }
+            }
+        }
+	
+	}
+	
+}

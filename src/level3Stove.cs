@@ -1,0 +1,23 @@
+using UnityEngine;
+
+public class level3Stove : MonoBehaviour
+{
+    /// <summary>
+    /// Set once the third fish milestone is reached; level3door reads it to pick its final line.
+    /// </summary>
+    public static bool fDVal;
+
+    void update()
+    {
+
+        GUILayout.BeginArea(new Rect(700, 600, 400, 400));
+
+        // Depends only on the last fish milestone, not on any stove interaction.
+        if (level3door.checkFishScene3 == true)
+        {
+            GUILayout.Label("You forgot to feed this fish.");
+            fDVal = true;
+
+        }
+    }
+}
