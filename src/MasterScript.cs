@@ -1,4 +1,5 @@
 using UnityEngine;
+using UnityEngine.SceneManagement;
 
 public class MasterScript : MonoBehaviour
 {
@@ -96,13 +97,11 @@ public class MasterScript : MonoBehaviour
 
     void ResetLevel()
     {
-       
-        
+        SceneManager.LoadScene(SceneManager.GetActiveScene().buildIndex);
     }
 
     void NextLevel()
     {
-        
-
+        SceneManager.LoadScene(SceneManager.GetActiveScene().buildIndex + 1);
     }
 }

@@ -1,5 +1,6 @@
 using UnityEngine;
 using TMPro;
+using UnityEngine.SceneManagement;
 
 public class NoiseTimer : MonoBehaviour
 {
@@ -17,8 +18,8 @@ public class NoiseTimer : MonoBehaviour
     void Start()
     {
         noiseVolume = 0;
-        // With level 9 set here, only the 2.26 branch below applies.
-        levelNumber = 9;
+        // Scenes 1–9 are levels 1–9.
+        levelNumber = SceneManager.GetActiveScene().buildIndex;
         timerValue = 0;
         Dead = false;
         timerRunning = true;

@@ -17,7 +17,7 @@ public class PlayerCharacter : MonoBehaviour
         // GetComponent returns the first NoiseTimer on noiseTimer's own GameObject.
         if(noiseTimer.GetComponent<NoiseTimer>().Dead == true)
         {
-
+            gameOver = true;
         }
     }
 }
