@@ -7,7 +7,7 @@ public class level3Stove : MonoBehaviour
     /// </summary>
     public static bool fDVal;
 
-    void update()
+    void OnGUI()
     {
 
         GUILayout.BeginArea(new Rect(700, 600, 400, 400));
@@ -19,5 +19,7 @@ public class level3Stove : MonoBehaviour
             fDVal = true;
 
         }
+
+        GUILayout.EndArea();
     }
 }
