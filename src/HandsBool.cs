@@ -7,7 +7,7 @@ public class HandsBool : MonoBehaviour
     /// </summary>
     public static bool handsBool1;
 
-    void update()
+    void Update()
     {
      
         // This does not check currentTask, so it can be set while any task is active.

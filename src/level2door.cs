@@ -74,14 +74,16 @@ public class level2door : MonoBehaviour {
 
                 // Tasks run in the order they were drawn. Each case shows its prompt, then
                 // publishes its number so that only the matching object reacts.
-                for (int i = 0; i < level2.Length; i++) {
+                for (int i = level2ArrListCount; i < level2.Length; i++) {
                     switch (level2[i])
                     {
                         case 1:
                             GUILayout.Label("Do you have any emails");
                             currentTask = 1;
 
-                            // Spins until the flag set by the interaction script turns true.
+                            // Leaves the case, with the task still asked, until the interaction
+                            // script sets the flag; a later call comes back to it.
+                            if (!PCBool.pcInteract1) break;
                             do
                             {
                                 if (PCBool.pcInteract1)
@@ -101,6 +103,7 @@ public class level2door : MonoBehaviour {
                             GUILayout.Label("Water the plants");
                             currentTask = 2;
 
+                            if (!PlantsBool.plantsBool1) break;
                             do
                             {
                                 if (PlantsBool.plantsBool1)
@@ -118,6 +121,7 @@ public class level2door : MonoBehaviour {
                             GUILayout.Label("Do the dishes");
                             currentTask = 3;
 
+                            if (!DishesBool.dishesBool1) break;
                             do
                             {
                                 if (DishesBool.dishesBool1)
@@ -135,6 +139,7 @@ public class level2door : MonoBehaviour {
                             GUILayout.Label("Have you washed your hands?");
                             currentTask = 4;
 
+                            if (!HandsBool.handsBool1) break;
                             do
                             {
                                 if (HandsBool.handsBool1)
@@ -152,6 +157,7 @@ public class level2door : MonoBehaviour {
                             GUILayout.Label("Make the bed");
                             currentTask = 5;
 
+                            if (!BedBool.bedBool1) break;
                             do
                             {
                                 if (BedBool.bedBool1)
@@ -169,6 +175,7 @@ public class level2door : MonoBehaviour {
                             GUILayout.Label("Did you turn off the lights");
                             currentTask = 6;
 
+                            if (!LightsBool.lightsBool1) break;
                             do
                             {
                                 if (LightsBool.lightsBool1)
@@ -186,6 +193,7 @@ public class level2door : MonoBehaviour {
                             GUILayout.Label("Do you have any emails");
                             currentTask = 7;
 
+                            if (!PCBool.pcInteract2) break;
                             do
                             {
                                 if (PCBool.pcInteract2)
@@ -204,6 +212,7 @@ public class level2door : MonoBehaviour {
                             currentTask = 8;
 
 
+                            if (!PlantsBool.plantsBool2) break;
                             do
                             {
                                 if (PlantsBool.plantsBool2)
@@ -221,6 +230,7 @@ public class level2door : MonoBehaviour {
                             GUILayout.Label("Do the dishes");
                             currentTask = 9;
 
+                            if (!DishesBool.dishesBool2) break;
                             do
                             {
                                 if (DishesBool.dishesBool2)
@@ -235,6 +245,9 @@ public class level2door : MonoBehaviour {
                             DishesBool.dishesBool2 = false;
                             break;
                     }
+                    // The walk stops at a task still asked; a later call resumes at this slot.
+                    if (currentTask != 0) break;
+                    level2ArrListCount++;
 
                     // Checked after every task, so completion is noticed as soon as the third one
                     // counts.
@@ -246,9 +259,9 @@ public class level2door : MonoBehaviour {
 
 
             }
-            while (taskCompletion == false);
+            while (false);
 
-            // Always true here, since the loop above leaves only once taskCompletion is set.
+            // Set once the third task has counted.
             if (taskCompletion) {
 				GUILayout.Label("They’re all there without you.They’re talking about you."); 
             }

@@ -18,10 +18,11 @@ public class level4door : MonoBehaviour {
     // Use this for initialization
     void Start ()
 	{
-			// Each pick is bumped past the values already chosen, so slot i ranges from 1 to 7+i.
+			// Each pick is bumped past the values already chosen; slot i is drawn from 1 to 9-i, so it
+			// stays within 1 to 9.
 			for(int i = 0;i < 5;i++)
 		    {
-			    int Rand = Random.Range(1,8); //randomly generates a number between 1 and 7
+			    int Rand = Random.Range(1,10 - i); //randomly generates a number between 1 and 9-i
 			    for(int j = 0;j < i;j++)
 			    {
 				    // Worked case: level4 starts 2, 5. A draw of 5 passes 2 (becomes 6), then 6>=5
@@ -55,8 +56,9 @@ public class level4door : MonoBehaviour {
         {
             bool task = false;
 
-            // Walks the five drawn tasks in order, showing each prompt and waiting for its flag.
-            for (int i = 0; i < 5; i++)
+            // Walks the five drawn tasks in order from the cursor, showing each prompt and stopping
+            // at the first whose flag is not set yet.
+            for (int i = level4ArrListCount; i < 5; i++)
             {
                 switch (level4[i])
                 {
@@ -64,7 +66,9 @@ public class level4door : MonoBehaviour {
                         GUILayout.Label("Do you have any emails");
                         currentTask = 1;
 
-                        // Spins until the interaction script sets the flag for the current task.
+                        // Leaves the case, with the task still asked, until the interaction script
+                        // sets the flag for the current task.
+                        if (!PCBool.pcInteract1) break;
                         do
                         {
                             if (PCBool.pcInteract1)
@@ -84,6 +88,7 @@ public class level4door : MonoBehaviour {
                         GUILayout.Label("Water the plants");
                         currentTask = 2;
 
+                        if (!PlantsBool.plantsBool1) break;
                         do
                         {
                             if (PlantsBool.plantsBool1)
@@ -101,6 +106,7 @@ public class level4door : MonoBehaviour {
                         GUILayout.Label("Do the dishes");
                         currentTask = 3;
 
+                        if (!DishesBool.dishesBool1) break;
                         do
                         {
                             if (DishesBool.dishesBool1)
@@ -118,6 +124,7 @@ public class level4door : MonoBehaviour {
                         GUILayout.Label("Have you washed your hands?");
                         currentTask = 4;
 
+                        if (!HandsBool.handsBool1) break;
                         do
                         {
                             if (HandsBool.handsBool1)
@@ -135,6 +142,7 @@ public class level4door : MonoBehaviour {
                         GUILayout.Label("Make the bed");
                         currentTask = 5;
 
+                        if (!BedBool.bedBool1) break;
                         do
                         {
                             if (BedBool.bedBool1)
@@ -152,6 +160,7 @@ public class level4door : MonoBehaviour {
                         GUILayout.Label("Did you turn off the lights");
                         currentTask = 6;
 
+                        if (!LightsBool.lightsBool1) break;
                         do
                         {
                             if (LightsBool.lightsBool1)
@@ -169,6 +178,7 @@ public class level4door : MonoBehaviour {
                         GUILayout.Label("Do you have any emails");
                         currentTask = 7;
 
+                        if (!PCBool.pcInteract2) break;
                         do
                         {
                             if (PCBool.pcInteract2)
@@ -187,6 +197,7 @@ public class level4door : MonoBehaviour {
                         currentTask = 8;
 
 
+                        if (!PlantsBool.plantsBool2) break;
                         do
                         {
                             if (PlantsBool.plantsBool2)
@@ -204,6 +215,7 @@ public class level4door : MonoBehaviour {
                         GUILayout.Label("Do the dishes");
                         currentTask = 9;
 
+                        if (!DishesBool.dishesBool2) break;
                         do
                         {
                             if (DishesBool.dishesBool2)
@@ -218,6 +230,9 @@ public class level4door : MonoBehaviour {
                         DishesBool.dishesBool2 = false;
                         break;
                 }
+                // The walk stops at a task still asked; a later call resumes at this slot.
+                if (currentTask != 0) break;
+                level4ArrListCount++;
 
                 // Five is the length of level4, so all drawn tasks must be counted.
                 if (taskCount == 5)
@@ -228,7 +243,7 @@ public class level4door : MonoBehaviour {
 
 
         }
-        while (taskCompletion == false);
+        while (false);
 
         if (taskCompletion)
         {

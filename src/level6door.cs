@@ -21,11 +21,11 @@ public class level6door : MonoBehaviour
         // Fills all 7 slots once, when the object starts.
         for(int i = 0; i < 7; i++)
         {
-             // Range with int arguments excludes the upper bound, so the draw is 1 to 7.
-             int numba = UnityEngine.Random.Range(1, 8);
+             // Range with int arguments excludes the upper bound, so the draw is 1 to 9-i.
+             int numba = UnityEngine.Random.Range(1, 10 - i);
              // Each earlier slot whose value is at or below the draw bumps it up by one. With
              // earlier slots 3 and 6 and a draw of 5: 5 ≥ 3 gives 6, then 6 ≥ 6 gives 7. A slot
-             // can therefore reach 7 plus its index, up to 13.
+             // takes at most i bumps, so it stays within 1 to 9.
              for(int j = 0; j < i; j++)
              {
                  if(numba >= level6[j])
@@ -39,8 +39,8 @@ public class level6door : MonoBehaviour
     }
 
     /// <summary>
-    /// OnGUI can run several times per frame, so everything here, including the waiting loops, runs
-    /// again on each call.
+    /// OnGUI can run several times per frame, so everything here runs again on each call; the walk
+    /// resumes at level6ArrListCount.
     /// </summary>
     void OnGUI()
     {
@@ -50,11 +50,11 @@ public class level6door : MonoBehaviour
         {
             GUILayout.Label("We can’t leave yet. If you forgot the stove, what else did you forget?");
         }
-        // Walks the whole checklist, repeating until taskCompletion is set.
+        // Walks the checklist once per call, from the cursor.
         do
         {
             bool checkBool = false;
-            for(int i = 0; i < 7; i++)
+            for(int i = level6ArrListCount; i < 7; i++)
             {
                 // Values 1 to 9 each name a chore and its completion flag. Any other value draws
                 // no label and adds nothing to taskCount.
@@ -62,8 +62,9 @@ public class level6door : MonoBehaviour
                 {
                         case 1:  GUILayout.Label("Do you have any emails");
                             currentTask = 1;
-                                 // Re-reads the static flag until it is true, inside this one
-                                 // OnGUI call.
+                                 // Leaves the case, with the chore still asked, until the static
+                                 // flag is true.
+                            if(!PCBool.pcInteract1) break;
                                  do{
                                             if(PCBool.pcInteract1){
                                             taskCount++;
@@ -79,6 +80,7 @@ public class level6door : MonoBehaviour
                              break;
                         case 2:  GUILayout.Label("Water the plants");
                             currentTask = 2;
+                            if(!PlantsBool.plantsBool1) break;
                                  do{
                                             if(PlantsBool.plantsBool1){
                                             taskCount++;
@@ -91,6 +93,7 @@ public class level6door : MonoBehaviour
                              break;
                         case 3:  GUILayout.Label("Do the dishes");
                             currentTask = 3;
+                            if(!DishesBool.dishesBool1) break;
                                  do{
                                             if(DishesBool.dishesBool1){
                                             taskCount++;
@@ -103,6 +106,7 @@ public class level6door : MonoBehaviour
                              break;
                         case 4:  GUILayout.Label("Have you washed your hands?");
                             currentTask = 4;
+                            if(!HandsBool.handsBool1) break;
                                  do{
                                             if(HandsBool.handsBool1){
                                             taskCount++;
@@ -115,6 +119,7 @@ public class level6door : MonoBehaviour
                              break;
                         case 5:  GUILayout.Label("Make the bed");
                              currentTask = 5;
+                             if(!BedBool.bedBool1) break;
                                  do{
                                             if(BedBool.bedBool1){
                                             taskCount++;
@@ -127,6 +132,7 @@ public class level6door : MonoBehaviour
                              break;
                         case 6:  GUILayout.Label("Did you turn off the lights");
                              currentTask = 6;
+                             if(!LightsBool.lightsBool1) break;
                                  do{
                                             if(LightsBool.lightsBool1){
                                             taskCount++;
@@ -140,6 +146,7 @@ public class level6door : MonoBehaviour
                         // Same prompt as case 1, but waits on the second PC flag.
                         case 7:  GUILayout.Label("Do you have any emails");
                              currentTask = 7;
+                             if(!PCBool.pcInteract2) break;
                                  do{
                                             if(PCBool.pcInteract2){
                                             taskCount++;
@@ -153,6 +160,7 @@ public class level6door : MonoBehaviour
                         // Same prompt as case 2, but waits on the second plants flag.
                         case 8:  GUILayout.Label("Water the plants");
                              currentTask = 8;
+                             if(!PlantsBool.plantsBool2) break;
                                  do{
                                             if(PlantsBool.plantsBool2){
                                             taskCount++;
@@ -166,6 +174,7 @@ public class level6door : MonoBehaviour
                         // Same prompt as case 3, but waits on the second dishes flag.
                         case 9:  GUILayout.Label("Do the dishes");
                              currentTask = 9;
+                             if(!DishesBool.dishesBool2) break;
                                  do{
                                             if(DishesBool.dishesBool2){
                                             taskCount++;
@@ -178,6 +187,9 @@ public class level6door : MonoBehaviour
                              break;
                         
                 }
+                // The walk stops at a chore still asked; a later call resumes at this slot.
+                if(currentTask != 0) break;
+                level6ArrListCount++;
 
                 // Uses an exact match, so the level completes only when seven chores have been
                 // counted, one per slot.
@@ -189,9 +201,9 @@ public class level6door : MonoBehaviour
             
             }
            
-        }while(!taskCompletion);
+        }while(false);
 
-        // Always true once the outer loop has exited.
+        // Set once all seven chores have counted.
         if(taskCompletion){
                 GUILayout.Label("leave through the bathroom");
         }

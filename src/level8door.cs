@@ -9,8 +9,7 @@ public class level8door : MonoBehaviour
     public static int dVal = 0;
     public static int currentTask = 0;
     /// <summary>
-    /// Nine slots, but draws still come from 1 to 7 before the bumping, so a slot can reach 7 plus
-    /// its index, up to 15.
+    /// Nine slots; slot i draws from 1 to 9-i, so after at most i bumps it stays within 1 to 9.
     /// </summary>
     public static int[] level8 = new int[9];
 
@@ -20,7 +19,7 @@ public class level8door : MonoBehaviour
         // Same bump-past-earlier-values scheme as level6door, run over 9 slots.
         for(int i = 0; i < 9; i++)
         {
-             int numba = UnityEngine.Random.Range(1, 8);
+             int numba = UnityEngine.Random.Range(1, 10 - i);
              for(int j = 0; j < i; j++)
              {
                  if(numba >= level8[j])
@@ -53,13 +52,14 @@ public class level8door : MonoBehaviour
         do
         {
             bool checkBool = false;
-            for(int i = 0; i < 9; i++)
+            for(int i = level8ArrListCount; i < 9; i++)
             {
                 // Values 1 to 9 map to chores; larger values add nothing to taskCount.
                 switch(level8[i])
                 {
                         case 1:  GUILayout.Label("Do you have any emails");
                             currentTask = 1;
+                            if(!PCBool.pcInteract1) break;
                                  do{
                                             if(PCBool.pcInteract1){
                                             taskCount++;
@@ -73,6 +73,7 @@ public class level8door : MonoBehaviour
                              break;
                         case 2:  GUILayout.Label("Water the plants");
                             currentTask = 2;
+                            if(!PlantsBool.plantsBool1) break;
                                  do{
                                             if(PlantsBool.plantsBool1){
                                             taskCount++;
@@ -85,6 +86,7 @@ public class level8door : MonoBehaviour
                              break;
                         case 3:  GUILayout.Label("Do the dishes");
                             currentTask = 3;
+                            if(!DishesBool.dishesBool1) break;
                                  do{
                                             if(DishesBool.dishesBool1){
                                             taskCount++;
@@ -97,6 +99,7 @@ public class level8door : MonoBehaviour
                              break;
                         case 4:  GUILayout.Label("Have you washed your hands?");
                             currentTask = 4;
+                            if(!HandsBool.handsBool1) break;
                                  do{
                                             if(HandsBool.handsBool1){
                                             taskCount++;
@@ -109,6 +112,7 @@ public class level8door : MonoBehaviour
                              break;
                         case 5:  GUILayout.Label("Make the bed");
                              currentTask = 5;
+                             if(!BedBool.bedBool1) break;
                                  do{
                                             if(BedBool.bedBool1){
                                             taskCount++;
@@ -121,6 +125,7 @@ public class level8door : MonoBehaviour
                              break;
                         case 6:  GUILayout.Label("Did you turn off the lights");
                              currentTask = 6;
+                             if(!LightsBool.lightsBool1) break;
                                  do{
                                             if(LightsBool.lightsBool1){
                                             taskCount++;
@@ -133,6 +138,7 @@ public class level8door : MonoBehaviour
                              break;
                         case 7:  GUILayout.Label("Do you have any emails");
                              currentTask = 7;
+                             if(!PCBool.pcInteract2) break;
                                  do{
                                             if(PCBool.pcInteract2){
                                             taskCount++;
@@ -145,6 +151,7 @@ public class level8door : MonoBehaviour
                              break;
                         case 8:  GUILayout.Label("Water the plants");
                              currentTask = 8;
+                             if(!PlantsBool.plantsBool2) break;
                                  do{
                                             if(PlantsBool.plantsBool2){
                                             taskCount++;
@@ -157,6 +164,7 @@ public class level8door : MonoBehaviour
                              break;
                         case 9:  GUILayout.Label("Do the dishes");
                              currentTask = 9;
+                             if(!DishesBool.dishesBool2) break;
                                  do{
                                             if(DishesBool.dishesBool2){
                                             taskCount++;
@@ -169,6 +177,9 @@ public class level8door : MonoBehaviour
                              break;
                         
                 }
+                // The walk stops at a chore still asked; a later call resumes at this slot.
+                if(currentTask != 0) break;
+                level8ArrListCount++;
 
                 // Requires exactly nine counted chores, one per slot.
                 if(taskCount == 9){
@@ -179,7 +190,7 @@ public class level8door : MonoBehaviour
             
             }
            
-        }while(!taskCompletion);
+        }while(false);
 
         // This block is empty, so completion shows no closing text on this level.
         if(taskCompletion){
