@@ -24,6 +24,9 @@ public class Host
         }
     }
 
+    // The objects the player is touching: entered and not yet left.
+    readonly HashSet<GameObject> touching = new HashSet<GameObject>();
+
     public Host(int scene)
     {
         Load(scene);
@@ -45,6 +48,7 @@ public class Host
         SceneManager.activeIndex = index;
         SceneManager.loadRequest = -1;
         GameObject.scene.Clear();
+        touching.Clear();
         GameObject camera = Make("Main Camera", typeof(Camera), typeof(Raytrace));
         camera.tag = "MainCamera";
         if (index == 0)
@@ -142,7 +146,12 @@ public class Host
         SendAll("FixedUpdate");
         messages?.Invoke();
         SendAll("Update");
-        SendAll("OnGUI");
+        foreach (EventType type in new[] { EventType.Layout, EventType.Repaint })
+        {
+            Event.current = new Event { type = type };
+            SendAll("OnGUI");
+        }
+        Event.current = null;
         Input.keyDown = null;
         Input.mouseButtonDown = -1;
     }
@@ -181,15 +190,22 @@ public class Host
         }
         else if (words[0] == "enter" || words[0] == "space")
         {
-            Input.keyDown = words[0] == "space" ? "Space" : null;
+            Input.keyDown = words[0] == "space" ? "space" : null;
             Frame(() =>
             {
-                target.SendMessage("OnCollisionEnter");
-                target.SendMessage("OnTriggerEnter");
+                // Walking into what the player already touches is no new entry.
+                if (touching.Add(target))
+                {
+                    target.SendMessage("OnCollisionEnter");
+                    target.SendMessage("OnTriggerEnter");
+                }
+                target.SendMessage("OnCollisionStay");
+                target.SendMessage("OnTriggerStay");
             });
         }
         else if (words[0] == "leave")
         {
+            touching.Remove(target);
             Frame(() => target.SendMessage("OnCollisionExit"));
         }
         else if (words[0] == "click")

@@ -7,15 +7,15 @@ public class BedBool : MonoBehaviour {
     /// Marks the bed as made only while task 5 is active in one of the door scripts, and only once
     /// until a door clears the flag.
     /// </summary>
-    void OnCollisionEnter()
+    void OnCollisionStay()
     {
         Debug.Log("BLAH");
         if (bedBool1 == false)
         {
             if (level2door.currentTask == 5 || level4door.currentTask == 5 || level6door.currentTask == 5 || level8door.currentTask == 5)
             {
-                // The Space press must land in the same frame as the collision.
-                if (Input.GetKeyDown("Space"))
+                // Called each physics step while touching, so Space can be pressed at any point there.
+                if (Input.GetKeyDown("space"))
                     {
                         bedBool1 = true;
                     }

@@ -8,16 +8,16 @@ public class DishesBool : MonoBehaviour {
     public static bool dishesBool1;
     public static bool dishesBool2;
 
-	void OnTriggerEnter () {
+	void OnTriggerStay () {
 
-        // Both checks run on every entry, but the task number matches at most one of them.
+        // Both checks run on every step inside, but the task number matches at most one of them.
         if (dishesBool1 == false)
         {
             if (level2door.currentTask == 3 || level4door.currentTask == 3 || level6door.currentTask == 3 || level8door.currentTask == 3)
             {
-                // GetKeyDown holds only for the frame of the press, so this needs the press and
-                // the entry in the same frame.
-                if (Input.GetKeyDown("Space"))
+                // GetKeyDown holds only for the frame of the press; this runs each step inside the
+                // trigger, so the press can come after the entry.
+                if (Input.GetKeyDown("space"))
                     {
                         
                             dishesBool1 = true;
@@ -31,7 +31,7 @@ public class DishesBool : MonoBehaviour {
         {
             if (level2door.currentTask == 9 || level4door.currentTask == 9 || level6door.currentTask == 9 || level8door.currentTask == 9)
             {
-                if (Input.GetKeyDown("Space"))
+                if (Input.GetKeyDown("space"))
                 {
 
                     dishesBool2 = true;

@@ -6,13 +6,13 @@ public class LightsBool : MonoBehaviour {
     /// </summary>
     public static bool lightsBool1;
 
-	void OnTriggerEnter () {
+	void OnTriggerStay () {
         if (lightsBool1 == false)
         {
             if (level2door.currentTask == 6 || level4door.currentTask == 6 || level6door.currentTask == 6 || level8door.currentTask == 6)
             {
-                // The press must happen in the frame the trigger is entered.
-                if (Input.GetKeyDown("Space"))
+                // The press can happen in any frame spent inside the trigger.
+                if (Input.GetKeyDown("space"))
                     {
                         lightsBool1 = true;
                     }

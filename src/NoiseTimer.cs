@@ -81,7 +81,7 @@ public class NoiseTimer : MonoBehaviour
     {
         
 
-        if((timerRunning = true) && Dead == false)
+        if((timerRunning == true) && Dead == false)
         {
             // At 2.26 each step adds 0.113, so passing 100 takes about 885 steps, roughly 17.7 s
             // at a 0.02 s fixed step.

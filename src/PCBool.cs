@@ -7,15 +7,15 @@ public class PCBool : MonoBehaviour {
     public static bool pcInteract1;
     public static bool pcInteract2;
 
-	void OnCollisionEnter () {
+	void OnCollisionStay () {
         Debug.Log("PC Interacted");
         // Each flag is set only while its own task number is current in some door script.
         if (pcInteract1 == false)
         {
             if (level2door.currentTask == 1 || level4door.currentTask == 1 || level6door.currentTask == 1 || level8door.currentTask == 1)
             {
-                // Space must go down in the same frame as the collision.
-                if (Input.GetKeyDown("Space"))
+                // Space can go down in any frame spent touching the PC.
+                if (Input.GetKeyDown("space"))
                 {
                     pcInteract1 = true;
                 }
@@ -26,7 +26,7 @@ public class PCBool : MonoBehaviour {
         {
             if (level2door.currentTask == 7  || level4door.currentTask == 7 || level6door.currentTask == 7 || level8door.currentTask == 7)
             {
-                if (Input.GetKeyDown("Space"))
+                if (Input.GetKeyDown("space"))
                 {
                     pcInteract2 = true;
                 }

@@ -7,15 +7,15 @@ public class PlantsBool : MonoBehaviour {
     public static bool plantsBool1;
     public static bool plantsBool2;
 
-	void OnTriggerEnter () {
+	void OnTriggerStay () {
         // Set only once per round, while the matching task is active. The door clears it after
         // counting.
         if (plantsBool1 == false)
         {
             if (level2door.currentTask == 2 || level4door.currentTask == 2 || level6door.currentTask == 2 || level8door.currentTask == 2)
             {
-                // The key must be pressed in the frame of the trigger entry.
-                if (Input.GetKeyDown("Space"))
+                // The key can be pressed in any frame spent inside the trigger.
+                if (Input.GetKeyDown("space"))
                 {
 
                     plantsBool1 = true;
@@ -28,7 +28,7 @@ public class PlantsBool : MonoBehaviour {
         {
             if (level2door.currentTask == 8 || level4door.currentTask == 8 || level6door.currentTask == 8 || level8door.currentTask == 8)
             {
-                if (Input.GetKeyDown("Space"))
+                if (Input.GetKeyDown("space"))
                 {
 
                     plantsBool2 = true;

@@ -7,10 +7,10 @@ public class fish1 : MonoBehaviour {
     /// </summary>
     public static bool fishBool1;
 
-	void OnTriggerEnter () {
+	void OnTriggerStay () {
         // fish1 to fish4 have no threshold and are the only fish usable in the first round.
         if (fishBool1 == false) {
-            if (Input.GetKeyDown("Space"))
+            if (Input.GetKeyDown("space"))
             {
                 fishBool1 = true;
                 // Milestones 4, 10 and 21 match the fish available in each round: 4, then 4+2=6

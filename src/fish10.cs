@@ -6,10 +6,10 @@ public class fish10 : MonoBehaviour {
     /// </summary>
     public static bool fishBool10;
 
-	void OnTriggerEnter () {
+	void OnTriggerStay () {
         // The threshold of 10 keeps this fish out until checkFishScene2 has been reached.
         if (fishBool10 == false && level3door.fishfeedcount >= 10) {
-            if (Input.GetKeyDown("Space"))
+            if (Input.GetKeyDown("space"))
         {
             fishBool10 = true;
             // In the third round all 11 fish count once: 10+11=21 reaches the last milestone.

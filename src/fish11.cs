@@ -6,11 +6,11 @@ public class fish11 : MonoBehaviour {
     /// </summary>
     public static bool fishBool11;
 
-    void OnTriggerEnter() {
+    void OnTriggerStay() {
         // Counts at most once per round, and only once fishfeedcount is at least 10.
         if (fishBool11 == false && level3door.fishfeedcount >= 10)
         {
-            if (Input.GetKeyDown("Space"))
+            if (Input.GetKeyDown("space"))
             {
             fishBool11 = true;
             // With all 11 fish fed from 10, the count reaches 21 and sets checkFishScene3.

@@ -6,11 +6,11 @@ public class fish2 : MonoBehaviour {
     /// </summary>
     public static bool fishBool2;
 
-	void OnTriggerEnter () {
+	void OnTriggerStay () {
         // Feeding is allowed once per round, and only from inside the trigger.
         if (fishBool2 == false)
         {
-            if (Input.GetKeyDown("Space"))
+            if (Input.GetKeyDown("space"))
             {
 
                 fishBool2 = true;

@@ -6,11 +6,11 @@ public class fish3 : MonoBehaviour {
     /// </summary>
     public static bool fishBool3;
 
-	void OnTriggerEnter () {
+	void OnTriggerStay () {
         // Blocks a second count until the next round reopens this fish.
         if (fishBool3 == false)
         {
-            if (Input.GetKeyDown("Space"))
+            if (Input.GetKeyDown("space"))
             {
                 fishBool3 = true;
                 // Adds to the count shared by all fish. The milestones are 4, 10 and 21.

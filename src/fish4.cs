@@ -6,11 +6,11 @@ public class fish4 : MonoBehaviour {
     /// </summary>
     public static bool fishBool4;
 
-	void OnTriggerEnter () {
+	void OnTriggerStay () {
         // One feed per round, and only while inside the trigger.
         if (fishBool4 == false)
         {
-            if (Input.GetKeyDown("Space"))
+            if (Input.GetKeyDown("space"))
             {
 
                 fishBool4 = true;

@@ -6,12 +6,12 @@ public class fish5 : MonoBehaviour {
     /// </summary>
     public static bool fishBool5;
 
-	void OnTriggerEnter () {
+	void OnTriggerStay () {
         // The threshold of 4 keeps this fish out of round one. Round two is fish1 to fish6:
         // 4+6=10.
         if (fishBool5 == false && level3door.fishfeedcount >= 4)
         {
-            if (Input.GetKeyDown("Space"))
+            if (Input.GetKeyDown("space"))
             {
                 fishBool5 = true;
 

@@ -6,11 +6,11 @@ public class fish6 : MonoBehaviour {
     /// </summary>
     public static bool fishBool6;
 
-	void OnTriggerEnter () {
+	void OnTriggerStay () {
         // Adds fish6 to the second round, making six fish from 4 up to 10.
         if (fishBool6 == false && level3door.fishfeedcount >= 4)
         {
-            if (Input.GetKeyDown("Space"))
+            if (Input.GetKeyDown("space"))
             {
             fishBool6 = true;
 

@@ -6,11 +6,11 @@ public class fish7 : MonoBehaviour {
     /// </summary>
     public static bool fishBool7;
 
-	void OnTriggerEnter () {
+	void OnTriggerStay () {
         // Keeps this fish out until round three, when all 11 fish are needed to go from 10 to 21.
         if (fishBool7 == false && level3door.fishfeedcount >= 10)
         {
-            if (Input.GetKeyDown("Space"))
+            if (Input.GetKeyDown("space"))
             {
             fishBool7 = true;
 

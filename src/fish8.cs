@@ -6,12 +6,12 @@ public class fish8 : MonoBehaviour {
     /// </summary>
     public static bool fishBool8;
 
-	void OnTriggerEnter () {
+	void OnTriggerStay () {
 
         // One feed per round, gated on at least 10 feeds so far.
         if (fishBool8 == false && level3door.fishfeedcount >= 10)
         {
-            if (Input.GetKeyDown("Space"))
+            if (Input.GetKeyDown("space"))
             {
                 fishBool8 = true;
 

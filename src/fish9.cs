@@ -6,11 +6,11 @@ public class fish9 : MonoBehaviour {
     /// </summary>
     public static bool fishBool9;
 
-	void OnTriggerEnter () {
+	void OnTriggerStay () {
         // Blocks feeding before round three and any repeat feed within a round.
         if (fishBool9 == false && level3door.fishfeedcount >= 10)
         {
-            if (Input.GetKeyDown("Space"))
+            if (Input.GetKeyDown("space"))
             {
                 fishBool9 = true;
                 // Counts toward 21, the total after 4, then 6, then 11 feeds.

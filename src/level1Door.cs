@@ -22,32 +22,47 @@ public class level1Door : MonoBehaviour
         // in one area.
         GUILayout.BeginArea(new Rect(700, 600, 400, 400));
 
-        // OnGUI can run more than once per frame, so each call moves the counters on. The first
-        // two lines therefore flash past quickly.
+        // OnGUI runs for a Layout and then a Repaint event each frame; only the Repaint event moves
+        // the counters on, so each line is laid out and painted in the same frame.
         if (!level1Stove.checkStove && dVal1 == 0)
         {
             GUILayout.Label("Did you turn off the stove?");
-            dVal1 += 1;
+            if (Event.current.type == EventType.Repaint)
+            {
+                dVal1 += 1;
+            }
         }
         else if (!level1Stove.checkStove && dVal1 == 1)
         {
             GUILayout.Label("You’re going to burn the whole building down.");
-            dVal1 += 1;
+            if (Event.current.type == EventType.Repaint)
+            {
+                dVal1 += 1;
+            }
         }
         else if (level1Stove.checkStove && dVal2 == 0 && level1Stove.sVal2 == 0)
         {
             GUILayout.Label("Are you sure it’s off?");
-            dVal2 += 1;
+            if (Event.current.type == EventType.Repaint)
+            {
+                dVal2 += 1;
+            }
         }
-        else if (level1Stove.checkStove && dVal2 >= 0 && level1Stove.sVal2 >= 0)
+        else if (level1Stove.checkStove && dVal3 == 0 && level1Stove.sVal3 == 0)
         {
             GUILayout.Label("But are you sure?");
-            dVal3 += 1;
+            if (Event.current.type == EventType.Repaint)
+            {
+                dVal3 += 1;
+            }
         }
-        else if (level1Stove.checkStove && dVal3 > 0 && level1Stove.sVal3 > 0 && level1Stove.stoveOff == false)
+        else if (level1Stove.checkStove && dVal3 > 0 && dVal4 == 0 && level1Stove.sVal3 > 0 && level1Stove.stoveOff == false)
         {
             GUILayout.Label("Thank god you have your priorities straight.");
-            dVal4 += 1;
+            if (Event.current.type == EventType.Repaint)
+            {
+                dVal4 += 1;
+            }
         }
         else if (level1Stove.checkStove && dVal4 == 1 && level1Stove.stoveOff == false)
         {

@@ -19,8 +19,8 @@ public class level1Stove : MonoBehaviour
     public static bool stoveOff = false;
     
     /// <summary>
-    /// Each branch fires once: its guard flag or counter is changed in the same step. The stove
-    /// lines therefore advance only after the door's counters do.
+    /// Each branch fires once: its guard flag or counter is changed in the same Repaint event. The
+    /// stove lines therefore advance only after the door's counters do.
     /// </summary>
     void OnGUI() {
 
@@ -31,26 +31,35 @@ public class level1Stove : MonoBehaviour
         if (checkStove == false && level1Door.dVal1 > 0)
         {
             GUILayout.Label("One of these days you’re going to fuck up.");
-            checkStove = true;
+            if (Event.current.type == EventType.Repaint)
+            {
+                checkStove = true;
+            }
         }
         else if (checkStove == true && level1Door.dVal2 > 0 && sVal2 == 0)
         {
             GUILayout.Label("Why did you check this again?");
-            sVal2 += 1;
+            if (Event.current.type == EventType.Repaint)
+            {
+                sVal2 += 1;
+            }
         }
         else if (checkStove == true && level1Door.dVal3 > 0 && sVal3 == 0)
         {
             GUILayout.Label("You’re making yourself late to dinner");
-            sVal3 += 1;
+            if (Event.current.type == EventType.Repaint)
+            {
+                sVal3 += 1;
+            }
         }
 
         GUILayout.EndArea();
     }
 
-    void OnTriggerEnter() {
-        // GetKeyDown is true only in the frame Space was pressed, so the key and the trigger entry
-        // must fall in the same frame.
-        if (Input.GetKeyDown("Space"))
+    void OnTriggerStay() {
+        // GetKeyDown is true only in the frame Space was pressed; this runs each step inside the
+        // trigger, so the key can come after the entry.
+        if (Input.GetKeyDown("space"))
         {
             stoveOff = true;
         }

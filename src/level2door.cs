@@ -39,13 +39,13 @@ public class level2door : MonoBehaviour {
 			for(int i = 0;i < 3;i++)
 		    {
 			    int Rand = Random.Range(1,8); //randomly generates a number between 1 and 7
-			    for(int j = 0;j < i;j++)
+			    for(int j = 1;j <= Rand;j++)
 			    {
 				    // Worked case: level2[0]=3. A new draw of 3 gives 3>=3, so it becomes 4. A
 				    // draw of 2 stays 2.
-				    if(Rand >= level2[j]) //checks to see if the value of the "new" i variable > current Array List values (commonly seen as j)
+				    if(System.Array.IndexOf(level2, j, 0, i) >= 0) //checks the values up to the "new" one, in ascending order, against the earlier slots (i)
 				    {
-					    // Bumping rather than redrawing keeps the loop at a fixed number of steps.
+					    // Bumping rather than redrawing keeps the loop to at most 7 + i steps.
 					    Rand++;
 				    }
 		

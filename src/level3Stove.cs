@@ -16,7 +16,11 @@ public class level3Stove : MonoBehaviour
         if (level3door.checkFishScene3 == true)
         {
             GUILayout.Label("You forgot to feed this fish.");
-            fDVal = true;
+            // Set only in the Repaint event, so the Layout event does not skip the door's stove line.
+            if (Event.current.type == EventType.Repaint)
+            {
+                fDVal = true;
+            }
 
         }
 

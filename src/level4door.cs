@@ -23,11 +23,11 @@ public class level4door : MonoBehaviour {
 			for(int i = 0;i < 5;i++)
 		    {
 			    int Rand = Random.Range(1,10 - i); //randomly generates a number between 1 and 9-i
-			    for(int j = 0;j < i;j++)
+			    for(int j = 1;j <= Rand;j++)
 			    {
 				    // Worked case: level4 starts 2, 5. A draw of 5 passes 2 (becomes 6), then 6>=5
 				    // (becomes 7).
-				    if(Rand >= level4[j]) //checks to see if the value of the "new" i variable > current Array List values (commonly seen as j)
+				    if(System.Array.IndexOf(level4, j, 0, i) >= 0) //checks the values up to the "new" one, in ascending order, against the earlier slots (i)
 				    {
 					    Rand++;
 				    }

@@ -23,12 +23,12 @@ public class level6door : MonoBehaviour
         {
              // Range with int arguments excludes the upper bound, so the draw is 1 to 9-i.
              int numba = UnityEngine.Random.Range(1, 10 - i);
-             // Each earlier slot whose value is at or below the draw bumps it up by one. With
-             // earlier slots 3 and 6 and a draw of 5: 5 ≥ 3 gives 6, then 6 ≥ 6 gives 7. A slot
-             // takes at most i bumps, so it stays within 1 to 9.
-             for(int j = 0; j < i; j++)
+             // The earlier slots' values are passed in ascending order, and each one at or below
+             // the draw bumps it up by one. With earlier slots 6 and 3 and a draw of 5: 3 ≤ 5 gives
+             // 6, then 6 ≤ 6 gives 7. A slot takes at most i bumps, so it stays within 1 to 9.
+             for(int j = 1; j <= numba; j++)
              {
-                 if(numba >= level6[j])
+                 if(System.Array.IndexOf(level6, j, 0, i) >= 0)
                  {
                       numba++;
                  }

@@ -20,9 +20,9 @@ public class level8door : MonoBehaviour
         for(int i = 0; i < 9; i++)
         {
              int numba = UnityEngine.Random.Range(1, 10 - i);
-             for(int j = 0; j < i; j++)
+             for(int j = 1; j <= numba; j++)
              {
-                 if(numba >= level8[j])
+                 if(System.Array.IndexOf(level8, j, 0, i) >= 0)
                  {
                       numba++;
                  }
@@ -35,14 +35,17 @@ public class level8door : MonoBehaviour
     void OnGUI()
     {
         GUILayout.BeginArea(new Rect(700, 600, 400, 400));
-        // dVal goes from 0 to 1 on the first call, so the first taunt is drawn only once and the
-        // second set is drawn on every call after that.
+        // dVal goes from 0 to 1 in the first Repaint event, so the first taunt is drawn only in the
+        // first frame and the second set is drawn on every frame after that.
         if(!taskCompletion && dVal==0)
         {
             GUILayout.Label("You honestly thought you were going to leave the house today? That’s funny.");
-            dVal++;
+            if (Event.current.type == EventType.Repaint)
+            {
+                dVal++;
+            }
         }
-        if(!taskCompletion && dVal==1)
+        else if(!taskCompletion && dVal==1)
         {
             GUILayout.Label("You’re still trying? Good luck.");
             GUILayout.Label("It’s a good thing you’re an expert at wasting everyone’s time.");

@@ -16,52 +16,77 @@ public class level9door : MonoBehaviour
         if(doorCounter >= 0 && doorBool1.door1==true)
         {
             GUILayout.Label("You already fucked up.");
-            doorCounter++;
-            // Clearing the flag shows each line in only the one call that consumes it. Entering
-            // that door again re-arms it.
-            doorBool1.door1 = false;
+            // Clearing the flag in the Repaint event, after the Layout event has laid out the same
+            // line, shows each line in only the one frame that consumes it. Entering that door again
+            // re-arms it.
+            if (Event.current.type == EventType.Repaint)
+            {
+                doorCounter++;
+                doorBool1.door1 = false;
+            }
         }
         else if(doorCounter >= 0 && doorBool2.door2==true)
         {
             GUILayout.Label("There’s no changing it now.");
-            doorCounter++;
-            doorBool2.door2 = false;
+            if (Event.current.type == EventType.Repaint)
+            {
+                doorCounter++;
+                doorBool2.door2 = false;
+            }
         }
         else if(doorCounter >= 0 && doorBool3.door3==true)
         {
             GUILayout.Label("You’re not leaving the house today.");
-            doorCounter++;
-            doorBool3.door3 = false;
+            if (Event.current.type == EventType.Repaint)
+            {
+                doorCounter++;
+                doorBool3.door3 = false;
+            }
         }
         else if(doorCounter >= 0 && doorBool4.door4==true)
         {
             GUILayout.Label("I told you, there's no leaving the house today.");
-            doorCounter++;
-            doorBool4.door4 = false;
+            if (Event.current.type == EventType.Repaint)
+            {
+                doorCounter++;
+                doorBool4.door4 = false;
+            }
         }
         else if(doorCounter >= 0 && doorBool5.door5==true)
         {
             GUILayout.Label("You didn’t even finish feeding the fish.");
-            doorCounter++;
-            doorBool5.door5 = false;
+            if (Event.current.type == EventType.Repaint)
+            {
+                doorCounter++;
+                doorBool5.door5 = false;
+            }
         }
         else if(doorCounter >= 0 && doorBool6.door6==true)
         {
             GUILayout.Label("It died because of you.");
-            doorCounter++;
-            doorBool6.door6 = false;
+            if (Event.current.type == EventType.Repaint)
+            {
+                doorCounter++;
+                doorBool6.door6 = false;
+            }
         }
         else if(doorCounter >= 0 && doorBool7.door7==true)
         {
             GUILayout.Label("You failed it.");
-            doorCounter++;
-            doorBool7.door7 = false;
+            if (Event.current.type == EventType.Repaint)
+            {
+                doorCounter++;
+                doorBool7.door7 = false;
+            }
         }
         else if(doorCounter >= 0 && doorBool8.door8==true)
         {
             GUILayout.Label("You’re the only thing it had in the world and you failed it.");
-            doorCounter++;
-            doorBool8.door8 = false;
+            if (Event.current.type == EventType.Repaint)
+            {
+                doorCounter++;
+                doorBool8.door8 = false;
+            }
         }
         GUILayout.EndArea();
 

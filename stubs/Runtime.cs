@@ -1,5 +1,5 @@
-// Stand-in for the Unity engine, not Unity: the log, input, settings, GUI labels and the audio, canvas
-// and UI components the scripts use. What the host sets is marked so.
+// Stand-in for the Unity engine, not Unity: the log, input, settings, GUI events and labels, and the
+// audio, canvas and UI components the scripts use. What the host sets is marked so.
 using System;
 using System.Collections.Generic;
 
@@ -22,9 +22,17 @@ namespace UnityEngine
         // The cursor is locked at the screen's centre.
         public static Vector3 mousePosition;
 
+        // Key names as the engine knows them, in lower case; any other name throws, as the engine does.
+        static readonly HashSet<string> keyNames = new HashSet<string> { "space", "return", "escape", "tab",
+            "backspace", "up", "down", "left", "right", "left shift", "right shift", "left ctrl", "right ctrl" };
+
         public static bool GetKeyDown(string name)
         {
-            return string.Equals(name, keyDown, StringComparison.OrdinalIgnoreCase);
+            if (!keyNames.Contains(name) && !(name.Length == 1 && (char.IsAsciiLetterLower(name[0]) || char.IsAsciiDigit(name[0]))))
+            {
+                throw new ArgumentException("Input: unknown key name " + name);
+            }
+            return name == keyDown;
         }
 
         public static bool GetMouseButtonDown(int button)
@@ -54,10 +62,24 @@ namespace UnityEngine
         public static CursorLockMode lockState;
     }
 
+    public enum EventType
+    {
+        Layout,
+        Repaint
+    }
+
+    // The GUI event that OnGUI is called for.
+    public class Event
+    {
+        // Set by the host: each frame it calls OnGUI for a Layout event, then for a Repaint event.
+        public static Event current;
+        public EventType type;
+    }
+
     public static class GUILayout
     {
-        // The labels drawn in the current frame, in order, for the host to show; it clears them at a
-        // frame's start.
+        // The labels painted in the current frame (in its Repaint event), in order, for the host to show;
+        // it clears them at a frame's start.
         public static readonly List<string> labels = new List<string>();
 
         public static void BeginArea(Rect screenRect)
@@ -66,7 +88,10 @@ namespace UnityEngine
 
         public static void Label(string text)
         {
-            labels.Add(text);
+            if (Event.current.type == EventType.Repaint)
+            {
+                labels.Add(text);
+            }
         }
 
         public static void EndArea()

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using UnityEngine;
 using Xunit;
 
@@ -8,16 +9,11 @@ public class ChoreTests : GameTest
     static readonly string[] prompts = { null, "Do you have any emails", "Water the plants", "Do the dishes", "Have you washed your hands?", "Make the bed", "Did you turn off the lights", "Do you have any emails", "Water the plants", "Do the dishes" };
     static readonly string[] places = { null, "space PC", "space Plants", "space Sink", "click Basin", "space Bed", "space Lights", "space PC", "space Plants", "space Sink" };
 
-    // Does each drawn chore once it alone is asked, after the lead lines. A hands chore drawn twice counts
-    // at once the second time, since the basin's click stays in force.
+    // Does each drawn chore once it alone is asked, after the lead lines.
     void DoEachChoreInTurn(int[] drawn, Func<int> cursor, int lead)
     {
         for (int i = 0; i < drawn.Length; i++)
         {
-            if (cursor() > i)
-            {
-                continue;
-            }
             string[] shown = Shown();
             Assert.Equal(lead + 1, shown.Length);
             Assert.Equal(prompts[drawn[i]], shown[^1]);
@@ -52,9 +48,9 @@ public class ChoreTests : GameTest
     public void LevelEightTauntsThenAsksItsNineChores()
     {
         host = new Host(8);
+        Assert.Equal(new[] { "You honestly thought you were going to leave the house today? That’s funny.", prompts[level8door.level8[0]] }, Shown());
         string[] shown = Shown();
-        Assert.Equal("You honestly thought you were going to leave the house today? That’s funny.", shown[0]);
-        Assert.Equal(new[] { "Oh, and animal cruelty.", prompts[level8door.level8[0]] }, shown[3..]);
+        Assert.Equal(new[] { "You’re still trying? Good luck.", "It’s a good thing you’re an expert at wasting everyone’s time.", "Oh, and animal cruelty.", prompts[level8door.level8[0]] }, shown);
         DoEachChoreInTurn(level8door.level8, () => level8door.level8ArrListCount, 3);
         Assert.True(level8door.taskCompletion);
         Assert.Empty(Shown());
@@ -68,23 +64,27 @@ public class ChoreTests : GameTest
         Shown("enter Door");
         Shown("space Plants");
         Assert.False(PlantsBool.plantsBool1);
+        Shown("enter PC");
         Shown("leave Door");
         Shown("space PC");
         Assert.Equal(0, level2door.taskCount);
-        Assert.Equal(new[] { Opening, prompts[1], prompts[2] }, Shown("enter Door"));
+        Assert.Equal(new[] { Opening, prompts[2] }, Shown("enter Door"));
         Assert.Equal(1, level2door.taskCount);
+        Assert.Equal(new[] { Opening, prompts[3] }, Shown("space Plants"));
     }
 
     [Fact]
-    public void LaterLevelsDrawOnlyChoresOneToNine()
+    public void EachLevelDrawsDistinctChoresOneToNine()
     {
-        foreach (int level in new[] { 4, 6, 8 })
+        foreach (int level in new[] { 2, 4, 6, 8 })
         {
             host = new Host(level);
             for (int start = 0; start < 300; start++)
             {
                 host.Find("Door").SendMessage("Start");
-                Assert.All(level == 4 ? level4door.level4 : level == 6 ? level6door.level6 : level8door.level8, chore => Assert.InRange(chore, 1, 9));
+                int[] drawn = level == 2 ? level2door.level2 : level == 4 ? level4door.level4 : level == 6 ? level6door.level6 : level8door.level8;
+                Assert.All(drawn, chore => Assert.InRange(chore, 1, 9));
+                Assert.Equal(drawn.Length, drawn.Distinct().Count());
             }
         }
     }

@@ -20,10 +20,11 @@ public class DialogueTests : GameTest
         Assert.Equal(new[] { "Did you turn off the stove?", "One of these days you’re going to fuck up." }, Shown());
         Assert.Equal(new[] { "Are you sure it’s off?", "Why did you check this again?" }, Shown());
         Assert.Equal(new[] { "But are you sure?", "You’re making yourself late to dinner" }, Shown());
-        Assert.Equal(new[] { "But are you sure?" }, Shown());
-        Shown("enter Stove");
+        Assert.Equal(new[] { "Thank god you have your priorities straight." }, Shown());
+        Assert.Equal(new[] { "I didn’t raise you to behave like this." }, Shown());
+        Assert.Equal(new[] { "I didn’t raise you to behave like this." }, Shown("enter Stove"));
         Assert.False(level1Stove.stoveOff);
-        Shown("space Stove");
+        Assert.Empty(Shown("space Stove"));
         Assert.True(level1Stove.stoveOff);
     }
 
@@ -41,7 +42,7 @@ public class DialogueTests : GameTest
     public void LevelSevenEachSpaceAtTheFishShowsTheNextLine()
     {
         host = new Host(7);
-        Assert.Equal(new[] { "Did you feed the fish?" }, Shown());
+        Assert.Equal(new[] { "Did you feed the fish?" }, Shown("enter Fish"));
         Assert.Equal(new[] { "Did you feed the fish?", "The fish is dead.", "Maybe if you try again he’ll get better." }, Shown("space Fish"));
         Assert.Empty(Shown());
         Assert.Equal(new[] { "Is it working?" }, Shown("space Fish"));

@@ -11,6 +11,9 @@ public class MeterTests : GameTest
         host.Frame();
         host.Frame();
         Assert.Equal(0.1f, host.Get<NoiseTimer>("Noise").timerValue, 0.0001f);
+        host.Get<NoiseTimer>("Noise").timerRunning = false;
+        host.Frame();
+        Assert.Equal(0.1f, host.Get<NoiseTimer>("Noise").timerValue, 0.0001f);
         host = new Host(9);
         host.Frame();
         NoiseTimer noise = host.Get<NoiseTimer>("Noise");
