@@ -68,7 +68,6 @@ public class level2door : MonoBehaviour {
                 GUILayout.Label("We can’t leave yet. If you forgot the stove, what else did you forget?");
             }
 
-            do
             {
                 bool task = false;
 
@@ -259,7 +258,6 @@ public class level2door : MonoBehaviour {
 
 
             }
-            while (false);
 
             // Set once the third task has counted.
             if (taskCompletion) {

@@ -52,7 +52,6 @@ public class level4door : MonoBehaviour {
             GUILayout.Label("We can’t leave yet. If you forgot the stove, what else did you forget?");
         }
 
-        do
         {
             bool task = false;
 
@@ -243,7 +242,6 @@ public class level4door : MonoBehaviour {
 
 
         }
-        while (false);
 
         if (taskCompletion)
         {

@@ -51,7 +51,6 @@ public class level6door : MonoBehaviour
             GUILayout.Label("We can’t leave yet. If you forgot the stove, what else did you forget?");
         }
         // Walks the checklist once per call, from the cursor.
-        do
         {
             bool checkBool = false;
             for(int i = level6ArrListCount; i < 7; i++)
@@ -201,7 +200,7 @@ public class level6door : MonoBehaviour
             
             }
            
-        }while(false);
+        }
 
         // Set once all seven chores have counted.
         if(taskCompletion){

@@ -52,7 +52,6 @@ public class level8door : MonoBehaviour
             GUILayout.Label("Oh, and animal cruelty.");
         }
         // Same chore loop as level6door, with the nine-slot array.
-        do
         {
             bool checkBool = false;
             for(int i = level8ArrListCount; i < 9; i++)
@@ -193,7 +192,7 @@ public class level8door : MonoBehaviour
             
             }
            
-        }while(false);
+        }
 
         // This block is empty, so completion shows no closing text on this level.
         if(taskCompletion){
